@@ -1,10 +1,7 @@
 using System;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Ex;
-using Ramco.VW.RT.Web.Security;
-using Ramco.VW.RT.Web.UIService;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Util;
 using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
