@@ -48,8 +48,7 @@ namespace lovwloin_
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -140,8 +139,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -253,8 +251,7 @@ namespace lovwloin_
         {
             try
             {
-                string strScreenURL = "";
-                return strScreenURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -777,8 +774,7 @@ namespace lovwloin_
             try
             {
                 // An empty string is returned whatever link, data item or instance is asked for.
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -790,8 +786,7 @@ namespace lovwloin_
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -807,8 +802,7 @@ namespace lovwloin_
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -820,8 +814,7 @@ namespace lovwloin_
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -837,8 +830,7 @@ namespace lovwloin_
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -850,8 +842,7 @@ namespace lovwloin_
         {
             try
             {
-                string strResult = "";
-                return strResult;
+                return "";
             }
             catch (Exception ex)
             {
@@ -868,8 +859,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -881,8 +871,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -895,8 +884,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -909,8 +897,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -923,8 +910,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -937,8 +923,7 @@ namespace lovwloin_
         {
             try
             {
-                long lInstances = 1;
-                return lInstances;
+                return 1;
 
             }
             catch (Exception ex)
@@ -1933,8 +1918,7 @@ namespace lovwloin_
             try
             {
                
-                string strScreenURL = "";
-                return strScreenURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1946,8 +1930,7 @@ namespace lovwloin_
         {
             try
             {
-                string strScreenURL = "";
-                return strScreenURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1959,8 +1942,7 @@ namespace lovwloin_
         {
             try
             {
-                string strScreenURL = "";
-                return strScreenURL;
+                return "";
             }
             catch (Exception ex1)
             {

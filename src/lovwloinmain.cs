@@ -152,13 +152,11 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
                 try
                 {
                 // Always 1, whatever link or column is asked for. Callers that loop over instances
                 // will visit exactly one record.
-                return nCount; //if no rows this will be zero
+                return 1; //if no rows this will be zero
                }
                 catch (Exception ex)
                 {
@@ -976,12 +974,10 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
                 
               
 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1002,11 +998,9 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
                 
 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1024,11 +1018,9 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
               
 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1046,11 +1038,9 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
                 
 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1072,11 +1062,9 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
                 
 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1094,11 +1082,9 @@ using System;
                 //Retrieve the no of rows with same link id, column name in single or multiple record controls
                 //For single record controls 0 to be returned
 
-                long nCount = 1;
-
                 
 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
