@@ -39,9 +39,6 @@ namespace lovwloin_
                 // inside InnerException.
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-            }
         }
 
         /// <summary>
@@ -59,9 +56,6 @@ namespace lovwloin_
             {
                 FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance.ToString() + ")", "ILBO0005", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
-            }
-            finally
-            {
             }
 
         }
@@ -95,10 +89,6 @@ namespace lovwloin_
                 FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-
-            }
 
         }
 
@@ -116,9 +106,6 @@ namespace lovwloin_
             {
                 FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
-            }
-            finally
-            {
             }
         }
 
@@ -141,9 +128,6 @@ namespace lovwloin_
                 FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-            }
 
         }
 
@@ -164,9 +148,6 @@ namespace lovwloin_
                 FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-            }
         }
 
         /// <summary>
@@ -184,9 +165,6 @@ namespace lovwloin_
                 FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-            }
         }
 
         public bool PreProcess2()
@@ -200,9 +178,6 @@ namespace lovwloin_
                 FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-            }
         }
 
         public bool PreProcess3()
@@ -215,9 +190,6 @@ namespace lovwloin_
             {
                 FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
-            }
-            finally
-            {
             }
         }
 
@@ -248,10 +220,6 @@ namespace lovwloin_
                 FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
             }
-            finally
-            {
-
-            }
 
         }
 
@@ -265,9 +233,6 @@ namespace lovwloin_
             {
                 FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
-            }
-            finally
-            {
             }
         }
 
