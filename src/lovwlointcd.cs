@@ -2019,11 +2019,10 @@ namespace lovwloin_
                 // This needs an active HTTP request with a session. If HttpContext.Current, the
                 // session entry or the cast fails, the empty catch below drops the message
                 // silently.
-                ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments go in this order: error code, exception text, method description,
-                // an empty string, then "5". The overview says "5" records the entry as a critical
-                // message. Keep the order if more messages are added.
+                // an empty string, then "5". Keep the order if more messages are added.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
